@@ -36,7 +36,7 @@ using Microsoft.VisualBasic;
 					// Compact
 					j = 0;
 					for (i = 0; i <= __ENCList.Count-1; i++) {
-						if ((__ENCList[i].IsAlive)) {
+						if (__ENCList[i].IsAlive) {
 							if (i != j) {
 								__ENCList[j] = __ENCList[i];
 							}
@@ -46,7 +46,7 @@ using Microsoft.VisualBasic;
 					__ENCList.RemoveRange(j, __ENCList.Count - j);
 					__ENCList.Capacity = __ENCList.Count;
 				}
-				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+				__ENCList.Add(new WeakReference(value));
 			}
 
 		}
